@@ -5,7 +5,7 @@ namespace Obsalin
     /// </summary>
     public class SpbCianUser
     {
-        public SpbCianUser data { get; set; }
+        public SpbCianUserData data { get; set; }
     }
 }
 
